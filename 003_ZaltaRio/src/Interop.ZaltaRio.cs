@@ -1,0 +1,103 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Collections;
+using System.Threading;
+namespace ZaltaRio {
+/// <summary>
+///ZaltaRio._DACIFormsControlEvents_EventProvider
+/// </summary>
+internal sealed partial class _DACIFormsControlEvents_EventProvider : _DACIFormsControlEvents_Event, IDisposable
+
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
+		private ArrayList m_aEventSinkHelpers;
+		private IConnectionPoint m_ConnectionPoint;
+		private void Init()
+		{
+			IConnectionPoint tmp;
+			Guid IID_Dispatch = new Guid(new byte[]{40, 229, 106, 104, 236, 42, 254, 64, 147, 53, 208, 192, 13, 30, 112, 142});
+			m_ConnectionPointContainer.FindConnectionPoint(ref IID_Dispatch, out tmp);
+			m_ConnectionPoint = (IConnectionPoint) tmp;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+		public event _DACIFormsControlEvents_ReportOpenedEventHandler ReportOpened
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					// Null on the first subscription and again after the last one is removed.
+					if (m_ConnectionPoint == null)
+					{
+						Init();
+					}
+					_DACIFormsControlEvents_SinkHelper _DACIFormsControlEvents_SinkHelper1 = new _DACIFormsControlEvents_SinkHelper();
+					int cookie = 0;
+					// Each handler gets its own sink and cookie, and Unadvise needs that cookie.
+					m_ConnectionPoint.Advise(_DACIFormsControlEvents_SinkHelper1, out cookie);
+					_DACIFormsControlEvents_SinkHelper1.m_dwCookie = cookie;
+					_DACIFormsControlEvents_SinkHelper1.m_ReportOpenedDelegate = value;
+					m_aEventSinkHelpers.Add(_DACIFormsControlEvents_SinkHelper1);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (m_aEventSinkHelpers != null)
+					{
+						_DACIFormsControlEvents_SinkHelper _DACIFormsControlEvents_SinkHelper1;
+						
+						int count = m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							_DACIFormsControlEvents_SinkHelper1 = ((_DACIFormsControlEvents_SinkHelper) m_aEventSinkHelpers[i]);
+							// Only the first matching sink is removed. A handler that was never
+							// added changes nothing.
+							if (_DACIFormsControlEvents_SinkHelper1.m_ReportOpenedDelegate != null && _DACIFormsControlEvents_SinkHelper1.m_ReportOpenedDelegate.Equals(value))
+							{
+								m_aEventSinkHelpers.RemoveAt(i);
+								m_ConnectionPoint.Unadvise(_DACIFormsControlEvents_SinkHelper1.m_dwCookie);
+								// count was read before RemoveAt, so count > 1 means other sinks
+								// remain and the connection stays open.
+								if ((count > 1))
+								{
+									break;
+								}
+								// With the last sink gone, release the connection point and drop
+								// the list so the next add reconnects through Init.
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+								break;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+		public _DACIFormsControlEvents_EventProvider(System.Object TypedObjectToWrap)
+		{
+			// The cast throws InvalidCastException if the object is not a connection point
+			// container.
+			m_ConnectionPointContainer = (IConnectionPointContainer) TypedObjectToWrap;
+		}
+		public void Dispose()
+		{
+			Finalize();
+			GC.SuppressFinalize(this);
+		}
+		
+	}
+}
