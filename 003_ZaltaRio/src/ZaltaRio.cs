@@ -127,6 +127,75 @@ namespace ZaltaRio
         int NORLETECLicense([In, MarshalAs(UnmanagedType.BStr)] string url, [In, MarshalAs(UnmanagedType.BStr)] string appName, [In] int appId, [In, MarshalAs(UnmanagedType.BStr)] string employerGUID, [In, MarshalAs(UnmanagedType.BStr)] string employeeGUID);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0xcb)]
         int PrintReportToPdf([In, MarshalAs(UnmanagedType.BStr)] string outputFolder, [In] int options);
+        [DispId(1)]
+        string CurrentFile { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(2)]
+        int ReadOnly { get; [param: In] set; }
+        [DispId(3)]
+        int ReportModified { get; [param: In] set; }
+        [DispId(4)]
+        short CurrentForm { get; [param: In] set; }
+        [DispId(5)]
+        short CurrentPage { get; [param: In] set; }
+        [DispId(6)]
+        string AlwaysEditForms { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(7)]
+        int CompViewVisible { get; [param: In] set; }
+        [DispId(8)]
+        int IsProcessing { get; [param: In] set; }
+        [DispId(9)]
+        string CurrentFieldName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(100)]
+        object Views { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+    }
+
+    /// <summary>
+    /// The coclass interface: code that names NORLETECFormsControl gets the dispatch members and
+    /// the ReportOpened event of NORLETECFormsControlClass.
+    /// </summary>
+    [ComImport, Guid("D1EC6D4C-042D-4625-A3D3-C45EBFBBED11"), CoClass(typeof(NORLETECFormsControlClass))]
+    public interface NORLETECFormsControl : _DACIFormsControl, _DACIFormsControlEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// The managed side of the control's event source: adding a ReportOpened handler advises a sink
+    /// on _DACIFormsControlEvents through _DACIFormsControlEvents_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(_DACIFormsControlEvents), typeof(_DACIFormsControlEvents_EventProvider)), TypeLibType(16), ComVisible(false)]
+    public interface _DACIFormsControlEvents_Event
+    {
+        event _DACIFormsControlEvents_ReportOpenedEventHandler ReportOpened;
+    }
+
+    [ComImport, Guid("A4FA492B-2D22-4758-87D6-DDC3E96A99DB"), CoClass(typeof(AFCFormViewItemClass))]
+    public interface AFCFormViewItem : IAFCFormViewItem
+    {
+    }
+
+    [ComImport, Guid("7B5386DD-F58B-4FF9-A9F1-813C7FF14D73"), CoClass(typeof(AFCViewCollectionClass))]
+    public interface AFCViewCollection : IAFCViewCollection
+    {
+    }
+
+    [ComImport, Guid("CBCE0A51-A4BF-475C-B143-40FCED6A952A"), CoClass(typeof(AFCViewItemCollectionClass))]
+    public interface AFCViewItemCollection : IAFCViewItemCollection
+    {
+    }
+
+    /// <summary>
+    /// Base of IAFCFormViewItem. Nothing here calls a member of a view item, so none is declared.
+    /// </summary>
+    public interface IAFCViewItem
+    {
+    }
+
+    /// <summary>
+    /// What IAFCFormViewItem.GetFormPage returns. Nothing here calls a member of a page, so none is
+    /// declared.
+    /// </summary>
+    public interface AFCFormPage
+    {
     }
 
     [ComImport, Guid("686AE528-2AEC-40FE-9335-D0C00D1E708E"), TypeLibType(4096), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]

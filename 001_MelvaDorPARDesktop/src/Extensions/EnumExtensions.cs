@@ -13,8 +13,10 @@ namespace MelvaDor.PARDesktop.Extensions
             }
 
             // For a value with no named member, such as an undefined number or a combination of
-            // flags, ToString gives no field name, so the lookup returns null.
-            var fieldInfo = enumValue.GetType().GetField(enumValue.ToString());
+            // flags, GetName gives no field name, so the lookup returns null. (ToString is not used
+            // for the name: Mono adds a zero-valued member's name to every value of a flags enum
+            // that has two zero-valued members, as AFCResultCode has.)
+            var fieldInfo = enumValue.GetType().GetField(Enum.GetName(enumValue.GetType(), enumValue) ?? string.Empty);
 
             if (fieldInfo == null)
             {

@@ -44,7 +44,7 @@ namespace MelvaDor.PARDesktop.Logging
         {
             var hierarchy = (Hierarchy)LogManager.GetRepository();
 
-            var hierarchyLogger = hierarchy.LoggerFactory.CreateLogger(applicationName);
+            var hierarchyLogger = hierarchy.LoggerFactory.CreateLogger(hierarchy, applicationName);
             hierarchyLogger.Parent = hierarchy.Root;
             // The threshold is set on the whole repository, so Off silences every logger in the
             // process, not only this one.

@@ -109,7 +109,7 @@ namespace MelvaDor.PARDesktop.Utilities
                 {
                     // A missing value throws ArgumentException, which is logged and makes this
                     // return false.
-                    subKey.DeleteValue(keyName);
+                    subKey.DeleteValue(keyName.ToUpper());
                 }
                 success = true;
             }
