@@ -31,5 +31,11 @@ namespace MelvaDor.PARDesktop.Tests
             var combined = AFCResultCode.RMResultRulePassed | AFCResultCode.RMResultRuleFailed;
             Assert.Equal(combined.ToString(), combined.GetDescription());
         }
+
+        [Fact]
+        public void ShowingReviewMasterUIOnCustomResultsDoesNotHideTheResultDialog()
+        {
+            Assert.False(AFCOptions.RMShowUIOnCustom.HasFlag(AFCOptions.RMHideResultDialog));
+        }
     }
 }

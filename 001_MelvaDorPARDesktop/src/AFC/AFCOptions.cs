@@ -114,7 +114,7 @@ namespace MelvaDor.PARDesktop.AFC
         /// or 
         /// it will release focus and log events only
         /// </summary>
-        RMShowUIOnCustom = 0x60002,
+        RMShowUIOnCustom = 0x60020,
         /// <summary>
         /// This option if set will allow the Review Master to display its UI 
         /// and release focus when the result type is info  occurs on result display

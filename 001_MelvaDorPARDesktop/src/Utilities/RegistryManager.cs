@@ -43,7 +43,7 @@ namespace MelvaDor.PARDesktop.Utilities
         {
             _logger.InfoFormat("Method {0}", System.Reflection.MethodBase.GetCurrentMethod());
             
-            RegistryKey subKey = _registryKey.OpenSubKey(_subKey);
+            using RegistryKey subKey = _registryKey.OpenSubKey(_subKey);
             string keyValue = String.Empty;
 
             if (subKey == null)
@@ -75,7 +75,7 @@ namespace MelvaDor.PARDesktop.Utilities
             try
             {
                 // Create subkey
-                RegistryKey subKey = _registryKey.CreateSubKey(_subKey);
+                using RegistryKey subKey = _registryKey.CreateSubKey(_subKey);
                 if (subKey != null)
                 {
                     // Save the value
@@ -102,7 +102,7 @@ namespace MelvaDor.PARDesktop.Utilities
             try
             {
                 // Create subkey
-                RegistryKey subKey = _registryKey.CreateSubKey(_subKey);
+                using RegistryKey subKey = _registryKey.CreateSubKey(_subKey);
                 
                 // Remove the key.
                 if (subKey != null)
@@ -132,7 +132,7 @@ namespace MelvaDor.PARDesktop.Utilities
             try
             {
                 // Remove the subkey.
-                RegistryKey subKey = _registryKey.OpenSubKey(_subKey);
+                using RegistryKey subKey = _registryKey.OpenSubKey(_subKey);
                 if (subKey != null)
                 {
                     // Delete the subkey
@@ -159,7 +159,7 @@ namespace MelvaDor.PARDesktop.Utilities
             try
             {
                 // Get the subkey
-                RegistryKey subKey = _registryKey.OpenSubKey(_subKey);
+                using RegistryKey subKey = _registryKey.OpenSubKey(_subKey);
                 if (subKey != null)
                 {
                     subKeyCount = subKey.SubKeyCount;
@@ -184,7 +184,7 @@ namespace MelvaDor.PARDesktop.Utilities
             try
             {
                 // Get the subkey
-                RegistryKey subKey = _registryKey.OpenSubKey(_subKey);
+                using RegistryKey subKey = _registryKey.OpenSubKey(_subKey);
                 if (subKey != null)
                 {
                     valueCount = subKey.ValueCount;
