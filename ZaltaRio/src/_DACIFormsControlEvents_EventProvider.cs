@@ -15,10 +15,8 @@ internal sealed partial class _DACIFormsControlEvents_EventProvider : _DACIForms
 		private IConnectionPoint m_ConnectionPoint;
 		private void Init()
 		{
-			IConnectionPoint tmp;
-			Guid IID_Dispatch = new Guid(new byte[]{40, 229, 106, 104, 236, 42, 254, 64, 147, 53, 208, 192, 13, 30, 112, 142});
-			m_ConnectionPointContainer.FindConnectionPoint(ref IID_Dispatch, out tmp);
-			m_ConnectionPoint = (IConnectionPoint) tmp;
+			Guid eventsInterfaceId = typeof(_DACIFormsControlEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public event _DACIFormsControlEvents_ReportOpenedEventHandler ReportOpened
@@ -33,13 +31,13 @@ internal sealed partial class _DACIFormsControlEvents_EventProvider : _DACIForms
 					{
 						Init();
 					}
-					_DACIFormsControlEvents_SinkHelper _DACIFormsControlEvents_SinkHelper1 = new _DACIFormsControlEvents_SinkHelper();
+					_DACIFormsControlEvents_SinkHelper sinkHelper = new _DACIFormsControlEvents_SinkHelper();
 					int cookie = 0;
 					// Each handler gets its own sink and cookie, and Unadvise needs that cookie.
-					m_ConnectionPoint.Advise(_DACIFormsControlEvents_SinkHelper1, out cookie);
-					_DACIFormsControlEvents_SinkHelper1.m_dwCookie = cookie;
-					_DACIFormsControlEvents_SinkHelper1.m_ReportOpenedDelegate = value;
-					m_aEventSinkHelpers.Add(_DACIFormsControlEvents_SinkHelper1);
+					m_ConnectionPoint.Advise(sinkHelper, out cookie);
+					sinkHelper.m_dwCookie = cookie;
+					sinkHelper.m_ReportOpenedDelegate = value;
+					m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -53,18 +51,18 @@ internal sealed partial class _DACIFormsControlEvents_EventProvider : _DACIForms
 				{
 					if (m_aEventSinkHelpers != null)
 					{
-						_DACIFormsControlEvents_SinkHelper _DACIFormsControlEvents_SinkHelper1;
+						_DACIFormsControlEvents_SinkHelper sinkHelper;
 						
 						int count = m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							_DACIFormsControlEvents_SinkHelper1 = ((_DACIFormsControlEvents_SinkHelper) m_aEventSinkHelpers[i]);
+							sinkHelper = ((_DACIFormsControlEvents_SinkHelper) m_aEventSinkHelpers[i]);
 							// Only the first matching sink is removed. A handler that was never
 							// added changes nothing.
-							if (_DACIFormsControlEvents_SinkHelper1.m_ReportOpenedDelegate != null && _DACIFormsControlEvents_SinkHelper1.m_ReportOpenedDelegate.Equals(value))
+							if (sinkHelper.m_ReportOpenedDelegate != null && sinkHelper.m_ReportOpenedDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
-								m_ConnectionPoint.Unadvise(_DACIFormsControlEvents_SinkHelper1.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// count was read before RemoveAt, so count > 1 means other sinks
 								// remain and the connection stays open.
 								if ((count > 1))
