@@ -49,7 +49,7 @@ namespace MelvaDor.PARDesktop.Dialogs
         {
             // Name holds the full path and the text only the file name, so same-named files from
             // different folders each get a button.
-            var buttonItem2 = new ButtonItem(mruFile, Path.GetFileName(mruFile))
+            var buttonItem = new ButtonItem(mruFile, Path.GetFileName(mruFile))
                                   {
                                       Cursor = Cursors.Hand,
                                       ColorTable = eButtonColor.BlueWithBackground,
@@ -60,15 +60,15 @@ namespace MelvaDor.PARDesktop.Dialogs
                                       ImagePaddingHorizontal = 0,
                                       ImagePaddingVertical = 2
                                   };
-            buttonItem2.Click += LeftMouseButtonClick;
-            recentFilesExplorerBarGroupItem.SubItems.Add(buttonItem2);
+            buttonItem.Click += LeftMouseButtonClick;
+            recentFilesExplorerBarGroupItem.SubItems.Add(buttonItem);
         }
 
         private void LeftMouseButtonClick(object sender, System.EventArgs eventArgs)
         {
-            var ctlrr = (ButtonItem)sender;
+            var buttonItem = (ButtonItem)sender;
             // Set before raising the event so handlers can read the chosen path.
-            SelectedFilePath = ctlrr.Name;
+            SelectedFilePath = buttonItem.Name;
             OnLeftMouseClick(eventArgs);
         }
 

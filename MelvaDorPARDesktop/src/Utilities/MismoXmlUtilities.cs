@@ -27,16 +27,16 @@ namespace MelvaDor.PARDesktop.Utilities
         {
             _logger.InfoFormat("Method {0}", System.Reflection.MethodBase.GetCurrentMethod());
 
-            XElement embeddedFileElements = XElement.Load(mismoFilePath);
-            return GetPDF(embeddedFileElements);
+            XElement mismoXmlElement = XElement.Load(mismoFilePath);
+            return GetPDF(mismoXmlElement);
         }
 
         public byte[] GetPDFFromString(string mismoXML)
         {
             _logger.InfoFormat("Method {0}", System.Reflection.MethodBase.GetCurrentMethod());
 
-            XElement embeddedFileElements = XElement.Parse(mismoXML);
-            return GetPDF(embeddedFileElements);
+            XElement mismoXmlElement = XElement.Parse(mismoXML);
+            return GetPDF(mismoXmlElement);
         }
 
         /// <summary>
