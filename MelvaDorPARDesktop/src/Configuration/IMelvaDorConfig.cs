@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 namespace MelvaDor.PARDesktop.Configuration
 {
     /// <summary>
-    /// Interface for the ApplicationConfig class.
+    /// Interface for the MelvaDorConfig class.
     /// </summary>
     public interface IMelvaDorConfig
     {
